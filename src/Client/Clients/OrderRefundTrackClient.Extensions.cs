@@ -1,0 +1,24 @@
+using DotNetCore.CAP;
+using JALNOREL.Log.Contract.PostDto;
+using System;
+
+namespace JALNOREL.Log.Client.Clients
+{
+    using ClientException = System.Exception;
+
+    public partial class OrderRefundTrackClient
+    {
+        /// <summary>
+        /// Publishes to the bus with only null checks; the topic name is the contract with the
+        /// consumer.
+        /// </summary>
+        public static void Add(ICapPublisher capPublisher, OrderRefundTrackAddPostDto pars)
+        {
+            if (capPublisher is null) { throw new ClientException($"请先注入{nameof(ICapPublisher)}"); }
+
+            if (pars is null) { throw new ClientException($"参数{nameof(pars)}不能为空"); }
+
+            capPublisher.Publish("JALNOREL.Log.OrderRefundTrackAdd", pars);
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using DotNetCore.CAP;
+using JALNOREL.Log.Contract.PostDto;
+using System;
+
+namespace JALNOREL.Log.Client.Clients
+{
+    using ClientException = System.Exception;
+
+    public partial class OrderTrackClient
+    {
+        /// <summary>
+        /// Publishes to the bus with only null checks; the topic name is the contract with the
+        /// consumer.
+        /// </summary>
+        public static void Add(ICapPublisher capPublisher, OrderTrackAddPostDto pars)
+        {
+            if (capPublisher is null) { throw new ClientException($"请先注入{nameof(ICapPublisher)}"); }
+
+            if (pars is null) { throw new ClientException($"参数{nameof(pars)}不能为空"); }
+
+            capPublisher.Publish("JALNOREL.Log.OrderTrackAdd", pars);
+        }
+
+        /// <summary>
+        /// The batch DTO goes as a single message on its own topic.
+        /// </summary>
+        public static void BatchAdd(ICapPublisher capPublisher, OrderTrackBatchAddPostDto pars)
+        {
+            if (capPublisher is null) { throw new ClientException($"请先注入{nameof(ICapPublisher)}"); }
+
+            if (pars is null) { throw new ClientException($"参数{nameof(pars)}不能为空"); }
+
+            capPublisher.Publish("JALNOREL.Log.OrderTrackBatchAdd", pars);
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+
+using static JALNOREL.Utility.EnumHelper;
+
+namespace JALNOREL.Log.Contract.SearchDto
+{
+    /// <summary>
+    /// 员工调动日志查询 Search Argument Object
+    /// </summary>
+    public class StaffChangeDepartmentLogSearchDto
+    {
+        /// <summary>
+        /// 员工Id
+        /// </summary>
+        public int? StaffId { get; set; }
+
+        /// <summary>
+        /// 操作人Id
+        /// </summary>
+        public int? OPUserId { get; set; }
+        /// <summary>
+        /// 发布时间
+        /// </summary>
+        public string Date { get; set; }
+        /// <summary>
+        /// 审核状态
+        /// </summary>
+        public GeneralApprovalStatusDto? Status { get; set; }
+        /// <summary>
+        /// 页码
+        /// </summary>
+        public int Page { get; set; }
+        /// <summary>
+        /// 大小
+        /// </summary>
+        public int Size { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+namespace JALNOREL.Log.Contract.SearchDto;
+
+/// <summary>
+/// Query for one customer-service account's recharge logs. An omitted WechatInfoId binds as 0.
+/// </summary>
+public class WechatInfoRechargeLogSearchDto
+{
+    /// <summary>
+    /// 微信客服Id
+    /// </summary>
+    public int WechatInfoId { get; set; }
+
+    /// <summary>
+    /// Page and Size are unvalidated ints that default to 0.
+    /// </summary>
+    public int Page { get; set; }
+    public int Size { get; set; }
+}
