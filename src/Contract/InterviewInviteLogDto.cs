@@ -1,4 +1,3 @@
-using JALNOREL.Utility.Contract;
 using JALNOREL.Utility.Domain;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -1,4 +1,3 @@
-using JALNOREL.Utility.Contract;
 
 namespace JALNOREL.Log.Contract
 {

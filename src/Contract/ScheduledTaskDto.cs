@@ -1,4 +1,3 @@
-using JALNOREL.Utility.Contract;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

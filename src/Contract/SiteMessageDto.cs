@@ -1,4 +1,3 @@
-using JALNOREL.Utility.Contract;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 

@@ -62,7 +62,7 @@ namespace JALNOREL.Log.Client.Clients
         /// </summary>
         public InterviewInviteLogDto Get(int id)
         {
-            InterviewInviteLogDto result = new InterviewInviteLogDto();
+            var result = new InterviewInviteLogDto_Old();
             try
             {
                 // On failure an empty DTO carrying only Msg is returned, so callers must check Msg

@@ -1,8 +1,6 @@
 using Microsoft.AspNetCore.Mvc;
 using DotNetCore.CAP;
-using JALNOREL.Core.Client;
 using JALNOREL.Log.Contract;
-using JALNOREL.Log.Contract.EnumClass;
 using JALNOREL.Log.Contract.PostDto;
 using JALNOREL.Log.Contract.SearchDto;
 using JALNOREL.Utility.Domain;

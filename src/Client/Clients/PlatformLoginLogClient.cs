@@ -1,4 +1,3 @@
-using JALNOREL.Core.Client;
 using JALNOREL.Log.Contract;
 using JALNOREL.Log.Contract.PostDto;
 using JALNOREL.Log.Contract.SearchDto;

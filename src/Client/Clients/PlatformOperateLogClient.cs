@@ -1,5 +1,4 @@
 using DotNetCore.CAP;
-using JALNOREL.Core.Client;
 using JALNOREL.Log.Contract;
 using JALNOREL.Log.Contract.PostDto;
 using JALNOREL.Log.Contract.SearchDto;

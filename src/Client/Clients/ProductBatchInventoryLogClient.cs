@@ -8,7 +8,6 @@ using Microsoft.Extensions.DependencyInjection;
 using System;
 using Spring.Http.Converters.Json;
 using Spring.Http.Converters;
-using Spring.Json;
 
 namespace JALNOREL.Log.Client.Clients
 {

@@ -6,7 +6,6 @@ using JALNOREL.Utility.Domain;
 using System.Collections.Generic;
 using Spring.Http.Converters.Json;
 using Spring.Http.Converters;
-using Spring.Json;
 
 namespace JALNOREL.Log.Client.Clients
 {

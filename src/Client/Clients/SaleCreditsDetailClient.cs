@@ -4,7 +4,6 @@ using JALNOREL.Log.Contract.SearchDto;
 using JALNOREL.Utility.Domain;
 using Spring.Http.Converters.Json;
 using Spring.Http.Converters;
-using Spring.Json;
 
 namespace JALNOREL.Log.Client.Clients
 {

@@ -62,7 +62,7 @@ namespace JALNOREL.Log.Client.Clients
         {
             // Returned only on failure. The caller gets an otherwise empty ScheduledTaskDto whose
             // Msg explains the error, so its other fields should not be trusted as data.
-            ScheduledTaskDto res = new ScheduledTaskDto();
+            var res = new ScheduledTaskDto_Old();
             try
             {
                 // The task is looked up by its guid string, passed through the {guid} placeholder.

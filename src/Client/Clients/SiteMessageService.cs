@@ -61,7 +61,7 @@ namespace JALNOREL.Log.Client.Clients
         public SiteMessageDto Get(int id, int userId)
         {
             // Returned only on failure, as an empty message whose Msg holds the error text.
-            SiteMessageDto res = new SiteMessageDto();
+            var res = new SiteMessageDto_Old();
             try
             {
                 // userId is sent alongside id, so the server receives both the message and the
@@ -120,7 +120,7 @@ namespace JALNOREL.Log.Client.Clients
         public SiteMessageDto GetNew(SiteMessageGetNewPostDto pars)
         {
             // Returned only on failure. The caller then gets an empty message carrying Msg.
-            SiteMessageDto res = new SiteMessageDto();
+            var res = new SiteMessageDto_Old();
             try
             {
                 // POST is used here even though it reads data, so the filter travels in the

@@ -63,7 +63,7 @@ namespace JALNOREL.Log.Client.Clients
         public SparkEventScheduleDto Get(int id)
         {
             // Returned only on failure, as an empty schedule whose Msg holds the error text.
-            SparkEventScheduleDto res = new SparkEventScheduleDto();
+            var res = new SparkEventScheduleDto_Old();
             try
             {
                 return HttpClient.GetForObject<SparkEventScheduleDto>(Method($"{nameof(Get)}?id={{id}}"), id);

@@ -3,8 +3,6 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Extensions.Configuration;
 using Microsoft.AspNetCore.Mvc;
-using JALNOREL.Utility.Util;
-using JALNOREL.Utility.Contract.Search;
 using Spring.Http;
 using JALNOREL.Log.Contract;
 using JALNOREL.Log.Client;

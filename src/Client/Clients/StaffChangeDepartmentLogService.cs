@@ -1,5 +1,4 @@
 using JALNOREL.Utility.Domain;
-using JALNOREL.Utility.Util;
 using System;
 using System.Collections.Generic;
 using JALNOREL.Log.Client;
@@ -57,7 +56,7 @@ namespace JALNOREL.Log.Client.Clients
         {
             // On failure the caller gets an empty transfer record with only Msg set, so a present
             // object does not mean the lookup succeeded.
-            var et = new StaffChangeDepartmentLogDto();
+            var et = new StaffChangeDepartmentLogDto_Old();
             try
             {
                 return HttpClient.GetForObject<StaffChangeDepartmentLogDto>

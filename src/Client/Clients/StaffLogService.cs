@@ -1,9 +1,7 @@
 using JALNOREL.Utility.Domain;
-using JALNOREL.Utility.Util;
 using Spring.Http;
 using System;
 using System.Collections.Generic;
-using JALNOREL.Utility.Contract.Search;
 using JALNOREL.Log.Client;
 using JALNOREL.Log.Contract;
 using JALNOREL.Log.Contract.PostDto;

@@ -1,5 +1,4 @@
 using JALNOREL.Utility.Domain;
-using JALNOREL.Utility.Util;
 using System;
 using System.Collections.Generic;
 using JALNOREL.Log.Client;
@@ -57,7 +56,7 @@ namespace JALNOREL.Log.Client.Clients
         {
             // Only used on failure; it returns as an empty record whose Msg tells the caller the
             // lookup failed.
-            var et = new StaffResignationLogDto();
+            var et = new StaffResignationLogDto_Old();
             try
             {
                 return HttpClient.GetForObject<StaffResignationLogDto>

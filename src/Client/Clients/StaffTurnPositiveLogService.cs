@@ -1,10 +1,8 @@
 using JALNOREL.Utility.Domain;
-using JALNOREL.Utility.Util;
 using System;
 using System.Collections.Generic;
 using Microsoft.Extensions.Configuration;
 using Microsoft.AspNetCore.Mvc;
-using JALNOREL.Utility.Contract.Search;
 using Spring.Http;
 using JALNOREL.Log.Contract;
 using JALNOREL.Log.Client;
@@ -75,7 +73,7 @@ namespace JALNOREL.Log.Client.Clients
         {
             // Stays empty unless the call throws; then only Msg is set and the exception text is
             // dropped.
-            var et = new StaffTurnPositiveLogDto();
+            var et = new StaffTurnPositiveLogDto_Old();
             try
             {
                 return HttpClient.GetForObject<StaffTurnPositiveLogDto>

@@ -1,5 +1,4 @@
 using JALNOREL.Utility.Domain;
-using JALNOREL.Utility.Util;
 using System;
 using System.Collections.Generic;
 using JALNOREL.Log.Client;
@@ -60,7 +59,7 @@ namespace JALNOREL.Log.Client.Clients
         public StaffWageLogDto Get(int id)
         {
             // Returned only when the call throws, carrying Msg and no record data.
-            var et = new StaffWageLogDto();
+            var et = new StaffWageLogDto_Old();
             try
             {
                 return HttpClient.GetForObject<StaffWageLogDto>

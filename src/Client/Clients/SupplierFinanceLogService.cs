@@ -1,5 +1,4 @@
 using JALNOREL.Utility.Domain;
-using JALNOREL.Utility.Util;
 using System;
 using System.Collections.Generic;
 using JALNOREL.Log.Client;

@@ -1,17 +1,12 @@
 using JALNOREL.Utility.Domain;
-using JALNOREL.Utility.Util;
 using System;
 using System.Collections.Generic;
 using Microsoft.Extensions.Configuration;
 using Microsoft.AspNetCore.Mvc;
-using JALNOREL.Utility.Contract.Search;
 using Spring.Http;
 using JALNOREL.Log.Contract;
 using JALNOREL.Log.Client;
 using JALNOREL.Log.Contract.PostDto;
-using JALNOREL.InnerUserCenter.Contract.Dto;
-using JALNOREL.InnerUserCenter.Contract.TinyDto;
-using JALNOREL.Log.Contract.TinyDto;
 
 namespace JALNOREL.Log.Client.Clients
 {

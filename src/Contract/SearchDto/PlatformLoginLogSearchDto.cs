@@ -1,4 +1,3 @@
-using static JALNOREL.Utility.EnumHelper;
 
 namespace JALNOREL.Log.Contract.SearchDto
 {

@@ -1,5 +1,4 @@
 using System;
-using static JALNOREL.Utility.EnumHelper;
 
 namespace JALNOREL.Log.Contract.SearchDto
 {

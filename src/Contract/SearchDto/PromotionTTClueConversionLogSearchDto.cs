@@ -2,7 +2,6 @@ using System;
 
 using JALNOREL.Utility.Domain;
 
-using static JALNOREL.Utility.EnumHelper;
 
 namespace JALNOREL.Log.Contract.SearchDto
 {

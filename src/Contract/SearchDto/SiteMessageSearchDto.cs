@@ -1,6 +1,5 @@
 using System;
 
-using static JALNOREL.Utility.EnumHelper;
 
 namespace JALNOREL.Log.Contract.SearchDto
 {
