@@ -67,7 +67,7 @@ namespace JALNOREL.Log.Client.Clients
             PagedList<ReservePointCountDto> res = new PagedList<ReservePointCountDto>() { Content = new List<ReservePointCountDto>() };
             try
             {
-                HttpClient.PostForObject<EntityDto>(Method(nameof(GetReservePointCount)), pars);
+                res.Content = HttpClient.PostForObject<PagedList<ReservePointCountDto>>(Method(nameof(GetReservePointCount)), pars).Content;
                 // OperationStatus is set here only after the post returns without throwing. On
                 // failure it keeps its default.
                 res.OperationStatus = true;
