@@ -12,20 +12,10 @@ namespace JALNOREL.Log.Client.Tests
     /// static methods) and read back through each list its clients offer.
     /// </summary>
     [Collection("LogServer")]
-    public class LogControllerTests
+    public class LogControllerTests : ControllerTests
     {
-        private readonly LogServerFixture server;
-        private readonly List<(string Topic, object Payload)> published = new();
-        private static readonly DateTime Now = DateTime.Now;
-
-        public LogControllerTests(LogServerFixture server)
+        public LogControllerTests(LogServerFixture server) : base(server)
         {
-            this.server = server;
-        }
-
-        private static void AddedAll(params EntityDto[] results)
-        {
-            Assert.All(results, r => Assert.True(r.OperationStatus && r.Id > 0, r.Msg));
         }
 
         [Fact]

@@ -12,20 +12,10 @@ namespace JALNOREL.Log.Client.Tests
     /// through the state changes their clients offer.
     /// </summary>
     [Collection("LogServer")]
-    public class StaffControllerTests
+    public class StaffControllerTests : ControllerTests
     {
-        private readonly LogServerFixture server;
-        private static readonly DateTime Now = DateTime.Now;
-
-        public StaffControllerTests(LogServerFixture server)
+        public StaffControllerTests(LogServerFixture server) : base(server)
         {
-            this.server = server;
-        }
-
-        private static int Added(EntityDto result)
-        {
-            Assert.True(result.OperationStatus, result.Msg);
-            return result.Id.Value;
         }
 
         [Fact]

@@ -2,7 +2,6 @@ using JALNOREL.Log.Client.Clients;
 using JALNOREL.Log.Contract;
 using JALNOREL.Log.Contract.PostDto;
 using JALNOREL.Log.Contract.SearchDto;
-using JALNOREL.Utility.Domain;
 using Xunit;
 
 namespace JALNOREL.Log.Client.Tests
@@ -12,21 +11,10 @@ namespace JALNOREL.Log.Client.Tests
     /// counted and changed through each call their clients offer.
     /// </summary>
     [Collection("LogServer")]
-    public class TaskControllerTests
+    public class TaskControllerTests : ControllerTests
     {
-        private readonly LogServerFixture server;
-        private readonly List<(string Topic, object Payload)> published = new();
-        private static readonly DateTime Now = DateTime.Now;
-
-        public TaskControllerTests(LogServerFixture server)
+        public TaskControllerTests(LogServerFixture server) : base(server)
         {
-            this.server = server;
-        }
-
-        private static int Added(EntityDto result)
-        {
-            Assert.True(result.OperationStatus, result.Msg);
-            return result.Id.Value;
         }
 
         [Fact]
