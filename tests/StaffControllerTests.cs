@@ -58,6 +58,8 @@ namespace JALNOREL.Log.Client.Tests
             Assert.Equal(2, client.GetList(new InterviewInviteLogSearchDto { Page = 1, Size = 10 }).Content.Count);
             Assert.Equal("Wang", Assert.Single(service.GetList(new InterviewInviteLogSearchDto { Phone = "2" }).Content).RealName);
             Added(client.Evaluate(new InterviewInviteLogEvaluateDto { Id = id, Evaluator = "boss2", EvaluateContent = "ok" }));
+            Assert.True(service.Modify(new InterviewInviteLogModifyPostDto { Id = id, JobName = "pm", RealName = "Li" }).OperationStatus);
+            Assert.Equal("pm", service.Get(id).JobName);
         }
 
         [Fact]

@@ -45,11 +45,12 @@ namespace JALNOREL.Log.Client.Tests
         public void JDMailNoTrack()
         {
             var client = server.Client<JDMailNoTrackClient>();
-            AddedAll(client.Add(new JDMailNoTrackAddPostDto { JDOrderId = 5, Title = "t1", Description = "d", OPUser = "a", OPTime = Now, MailNo = "JD1" }));
+            AddedAll(client.Add(new JDMailNoTrackAddPostDto { JDOrderId = 5, Title = "t1", Description = "d", OPUser = "a", OPTime = Now, MailNo = "JD1" }),
+                server.Client<JDMailNoTrackService>().Add(new JDMailNoTrackAddPostDto { JDOrderId = 5, Title = "t3", OPUser = "c", OPTime = Now }));
             var batch = client.BatchAdd(new JDMailNoTrackBatchAddPostDto { TrackLogs = new() { new() { JDOrderId = 5, Title = "t2", Description = "d", OPUser = "b", OPTime = Now } } });
 
             Assert.Equal(1, batch.Data);
-            Assert.Equal(new[] { "t1", "t2" }, client.GetList(new JDMailNoTrackSearchDto { Page = 1, Size = 10 }).Content.Select(t => t.Title));
+            Assert.Equal(new[] { "t1", "t3", "t2" }, client.GetList(new JDMailNoTrackSearchDto { Page = 1, Size = 10 }).Content.Select(t => t.Title));
             Assert.Equal("JD1", server.Client<JDMailNoTrackService>().GetList(0, 1, 10).Content[0].MailNo);
         }
 
@@ -86,12 +87,13 @@ namespace JALNOREL.Log.Client.Tests
         public void LogisticsSFMailNoTrack()
         {
             var client = server.Client<LogisticsSFMailNoTrackClient>();
-            AddedAll(client.Add(new LogisticsSFMailNoTrackAddPostDto { LogisticsSFMailNoId = 2, City = "a", Description = "d", AddTime = Now }));
+            AddedAll(client.Add(new LogisticsSFMailNoTrackAddPostDto { LogisticsSFMailNoId = 2, City = "a", Description = "d", AddTime = Now }),
+                server.Client<LogisticsSFMailNoTrackService>().Add(new LogisticsSFMailNoTrackAddPostDto { LogisticsSFMailNoId = 3, City = "z", AddTime = Now }));
             client.Addbatch(new List<LogisticsSFMailNoTrackAddPostDto> { new() { LogisticsSFMailNoId = 2, City = "b", Description = "d", Status = SFMailNoStatusDto.Signed, AddTime = Now } });
             server.Client<LogisticsSFMailNoTrackService>().Addbatch(new List<LogisticsSFMailNoTrackAddPostDto> { new() { LogisticsSFMailNoId = 2, City = "c", AddTime = Now } });
 
-            Assert.Equal(new[] { "a", "b", "c" }, client.GetList(new LogisticsSFMailNoTrackSearchDto()).Content.Select(t => t.City));
-            Assert.Equal(SFMailNoStatusDto.Signed, server.Client<LogisticsSFMailNoTrackService>().GetList(0, 2, 1).Content[0].Status);
+            Assert.Equal(new[] { "a", "z", "b", "c" }, client.GetList(new LogisticsSFMailNoTrackSearchDto()).Content.Select(t => t.City));
+            Assert.Equal(SFMailNoStatusDto.Signed, server.Client<LogisticsSFMailNoTrackService>().GetList(0, 3, 1).Content[0].Status);
         }
 
         [Fact]
