@@ -21,6 +21,14 @@ builder.Services.AddCap(x =>
 
 using var host = builder.Build();
 await host.StartAsync();
+// CAP starts in the background, and its dispatcher a moment after IsStarted turns true: wait for
+// both, so that the message below is sent at once rather than on CAP's later retry.
+var cap = host.Services.GetRequiredService<IBootstrapper>();
+for (var wait = 0; wait < 100 && !cap.IsStarted; wait++)
+{
+    await Task.Delay(100);
+}
+await Task.Delay(1000);
 using var scope = host.Services.CreateScope();
 var orderTrack = scope.ServiceProvider.GetRequiredService<OrderTrackClient>();
 var orderInfoId = Random.Shared.Next(1, int.MaxValue);
