@@ -160,9 +160,13 @@ namespace LogServer
             IEnumerable<JObject> found = list;
             foreach (var (name, value) in filters)
             {
-                if (name.Equals("page", IgnoreCase) || name.Equals("size", IgnoreCase))
+                if (name.Equals("page", IgnoreCase))
                 {
-                    _ = name.Equals("page", IgnoreCase) ? page = ToInt(value) : size = ToInt(value);
+                    page = ToInt(value);
+                }
+                else if (name.Equals("size", IgnoreCase))
+                {
+                    size = ToInt(value);
                 }
                 else if (name.Equals("PagingInfo", IgnoreCase) && value is JObject paging)
                 {
