@@ -1,6 +1,8 @@
-using System.Net.Http.Json;
 using System.Reflection;
+using System.Text.Json;
+using CapBroker;
 using DotNetCore.CAP;
+using DotNetCore.CAP.Messages;
 using LogServer;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.Configuration;
@@ -45,8 +47,8 @@ namespace JALNOREL.Log.Client.Tests
         }
 
         /// <summary>
-        /// A CAP publisher as a caller hands it in: it records each message and, as the broker
-        /// does, hands it on to the stand-in.
+        /// A CAP publisher as a caller hands it in: it records each message and hands it on to the
+        /// log service stand-in through the broker stand-in's transport, as CAP would.
         /// </summary>
         public ICapPublisher Publisher(List<(string Topic, object Payload)> published)
         {
@@ -65,8 +67,6 @@ namespace JALNOREL.Log.Client.Tests
 
         public class RecordingPublisher : DispatchProxy
         {
-            private static readonly HttpClient http = new();
-
             public List<(string Topic, object Payload)> Published { get; set; }
 
             public string Url { get; set; }
@@ -74,9 +74,10 @@ namespace JALNOREL.Log.Client.Tests
             protected override object Invoke(MethodInfo method, object[] args)
             {
                 Published.Add(((string)args[0], args[1]));
-                var request = new HttpRequestMessage(HttpMethod.Post, $"{Url}/cap/{args[0]}") { Content = JsonContent.Create(args[1], args[1].GetType()) };
-                request.Headers.Add("Authorization", "Basic " + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(Key)));
-                http.Send(request).EnsureSuccessStatusCode();
+                var message = new TransportMessage(new Dictionary<string, string> { [Headers.MessageName] = (string)args[0] },
+                    JsonSerializer.SerializeToUtf8Bytes(args[1], args[1].GetType()));
+                var sent = new LogServerTransport(Url, Key).SendAsync(message).GetAwaiter().GetResult();
+                Assert.True(sent.Succeeded, sent.Exception?.Message);
                 return method.ReturnType == typeof(Task) ? Task.CompletedTask : null;
             }
         }
