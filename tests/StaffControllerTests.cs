@@ -37,8 +37,9 @@ namespace JALNOREL.Log.Client.Tests
             var added = client.Add(new InterviewInviteImgPostDto { ImgUrl = "/a.png", OrderBy = 1 });
 
             Assert.True(added.OperationStatus && added.Data);
-            Assert.True(client.Delete(added.Id.Value).OperationStatus);
-            Assert.False(client.Delete(added.Id.Value).OperationStatus);
+            var deleted = client.Delete(added.Id.Value);
+            Assert.True(deleted.OperationStatus && deleted.Data);
+            Assert.False(client.Delete(added.Id.Value).Data);
         }
 
         [Fact]

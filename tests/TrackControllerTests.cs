@@ -23,22 +23,24 @@ namespace JALNOREL.Log.Client.Tests
         {
             var client = server.Client<DepponMailNOTrackClient>();
             AddedAll(client.Add(new DepponMailNOTrackLogAddPostDto { DepponMailNoId = 1, City = "Shanghai", Description = "got", Site = "s", AddTime = Now }),
-                server.Client<DepponMailNOTrackService>().Add(new DepponMailNOTrackLogAddPostDto { DepponMailNoId = 1, City = "Beijing", Description = "signed", Site = "s", Status = DepponMailNoStatusDto.SIGNED, AddTime = Now }));
+                server.Client<DepponMailNOTrackService>().Add(new DepponMailNOTrackLogAddPostDto { DepponMailNoId = 1, City = "Beijing", Description = "signed", Site = "s", Status = DepponMailNoStatusDto.SIGNED, AddTime = Now }),
+                client.Add(new DepponMailNOTrackLogAddPostDto { DepponMailNoId = 2, City = "Other", AddTime = Now }));
 
-            Assert.Equal(new[] { "Shanghai", "Beijing" }, client.GetList(new DepponMailNOTrackSearchDto { Page = 1, Size = 10 }).Content.Select(t => t.City));
-            Assert.Equal(DepponMailNoStatusDto.SIGNED, Assert.Single(server.Client<DepponMailNOTrackService>().GetList(0, 2, 1).Content).Status);
+            Assert.Equal(new[] { "Shanghai", "Beijing" }, client.GetList(new DepponMailNOTrackSearchDto { Id = 1, Page = 1, Size = 10 }).Content.Select(t => t.City));
+            Assert.Equal(DepponMailNoStatusDto.SIGNED, Assert.Single(server.Client<DepponMailNOTrackService>().GetList(1, 2, 1).Content).Status);
         }
 
         [Fact]
         public void DepponOrderTrack()
         {
             AddedAll(server.Client<DepponOrderTrackClient>().Add(new DepponOrderTrackAddPostDto { DepponOrderId = 3, OPUser = "a", AddTime = Now }),
-                server.Client<DepponOrderTrackService>().Add(new DepponOrderTrackAddPostDto { DepponOrderId = 3, OPUser = "b", AddTime = Now }));
+                server.Client<DepponOrderTrackService>().Add(new DepponOrderTrackAddPostDto { DepponOrderId = 3, OPUser = "b", AddTime = Now }),
+                server.Client<DepponOrderTrackClient>().Add(new DepponOrderTrackAddPostDto { DepponOrderId = 4, OPUser = "other", AddTime = Now }));
             DepponOrderTrackClient.Add(server.Publisher(published), new DepponOrderTrackAddPostDto { DepponOrderId = 3, OPUser = "bus", AddTime = Now });
 
             Assert.Equal("JALNOREL.Log.DepponOrderTrackAdd", Assert.Single(published).Topic);
-            Assert.Equal(new[] { "a", "b", "bus" }, server.Client<DepponOrderTrackClient>().GetList(new DepponOrderTrackSearchDto()).Content.Select(t => t.OPUser));
-            Assert.Equal(3, server.Client<DepponOrderTrackService>().GetList(0, 1, 10).Content.Count);
+            Assert.Equal(new[] { "a", "b", "bus" }, server.Client<DepponOrderTrackClient>().GetList(new DepponOrderTrackSearchDto { Id = 3 }).Content.Select(t => t.OPUser));
+            Assert.Equal(3, server.Client<DepponOrderTrackService>().GetList(3, 1, 10).Content.Count);
         }
 
         [Fact]
@@ -46,26 +48,28 @@ namespace JALNOREL.Log.Client.Tests
         {
             var client = server.Client<JDMailNoTrackClient>();
             AddedAll(client.Add(new JDMailNoTrackAddPostDto { JDOrderId = 5, Title = "t1", Description = "d", OPUser = "a", OPTime = Now, MailNo = "JD1" }),
-                server.Client<JDMailNoTrackService>().Add(new JDMailNoTrackAddPostDto { JDOrderId = 5, Title = "t3", OPUser = "c", OPTime = Now }));
+                server.Client<JDMailNoTrackService>().Add(new JDMailNoTrackAddPostDto { JDOrderId = 5, Title = "t3", OPUser = "c", OPTime = Now }),
+                client.Add(new JDMailNoTrackAddPostDto { JDOrderId = 6, Title = "other", OPTime = Now }));
             var batch = client.BatchAdd(new JDMailNoTrackBatchAddPostDto { TrackLogs = new() { new() { JDOrderId = 5, Title = "t2", Description = "d", OPUser = "b", OPTime = Now } } });
 
             Assert.Equal(1, batch.Data);
-            Assert.Equal(new[] { "t1", "t3", "t2" }, client.GetList(new JDMailNoTrackSearchDto { Page = 1, Size = 10 }).Content.Select(t => t.Title));
-            Assert.Equal("JD1", server.Client<JDMailNoTrackService>().GetList(0, 1, 10).Content[0].MailNo);
+            Assert.Equal(new[] { "t1", "t3", "t2" }, client.GetList(new JDMailNoTrackSearchDto { Id = 5, Page = 1, Size = 10 }).Content.Select(t => t.Title));
+            Assert.Equal("JD1", server.Client<JDMailNoTrackService>().GetList(5, 1, 10).Content[0].MailNo);
         }
 
         [Fact]
         public void JDOrderTrack()
         {
             AddedAll(server.Client<JDOrderTrackClient>().Add(new JDOrderTrackAddPostDto { JDOrderId = 8, OPUser = "a", AddTime = Now }),
-                server.Client<JDOrderTrackService>().Add(new JDOrderTrackAddPostDto { JDOrderId = 8, OPUser = "b", AddTime = Now }));
+                server.Client<JDOrderTrackService>().Add(new JDOrderTrackAddPostDto { JDOrderId = 8, OPUser = "b", AddTime = Now }),
+                server.Client<JDOrderTrackClient>().Add(new JDOrderTrackAddPostDto { JDOrderId = 9, OPUser = "other", AddTime = Now }));
             var publisher = server.Publisher(published);
             JDOrderTrackClient.Add(publisher, new JDOrderTrackAddPostDto { JDOrderId = 8, OPUser = "bus", AddTime = Now });
             JDOrderTrackClient.BatchAdd(publisher, new JDOrderTrackBatchAddPostDto { JdOrderTrackBatchAddLog = new() { new() { JDOrderId = 8, OPUser = "bus2", AddTime = Now } } });
 
             Assert.Equal(new[] { "JALNOREL.Log.JDOrderTrackAdd", "JALNOREL.Log.JDOrderTrackBatchAdd" }, published.Select(p => p.Topic));
-            Assert.Equal(new[] { "a", "b", "bus", "bus2" }, server.Client<JDOrderTrackClient>().GetList(new JDOrderTrackSearchDto()).Content.Select(t => t.OPUser));
-            Assert.Equal(4, server.Client<JDOrderTrackService>().GetList(0, 1, 10).Content.Count);
+            Assert.Equal(new[] { "a", "b", "bus", "bus2" }, server.Client<JDOrderTrackClient>().GetList(new JDOrderTrackSearchDto { Id = 8 }).Content.Select(t => t.OPUser));
+            Assert.Equal(4, server.Client<JDOrderTrackService>().GetList(8, 1, 10).Content.Count);
         }
 
         [Fact]
@@ -92,31 +96,33 @@ namespace JALNOREL.Log.Client.Tests
             client.Addbatch(new List<LogisticsSFMailNoTrackAddPostDto> { new() { LogisticsSFMailNoId = 2, City = "b", Description = "d", Status = SFMailNoStatusDto.Signed, AddTime = Now } });
             server.Client<LogisticsSFMailNoTrackService>().Addbatch(new List<LogisticsSFMailNoTrackAddPostDto> { new() { LogisticsSFMailNoId = 2, City = "c", AddTime = Now } });
 
-            Assert.Equal(new[] { "a", "z", "b", "c" }, client.GetList(new LogisticsSFMailNoTrackSearchDto()).Content.Select(t => t.City));
-            Assert.Equal(SFMailNoStatusDto.Signed, server.Client<LogisticsSFMailNoTrackService>().GetList(0, 3, 1).Content[0].Status);
+            Assert.Equal(new[] { "a", "b", "c" }, client.GetList(new LogisticsSFMailNoTrackSearchDto { Id = 2 }).Content.Select(t => t.City));
+            Assert.Equal(SFMailNoStatusDto.Signed, server.Client<LogisticsSFMailNoTrackService>().GetList(2, 2, 1).Content[0].Status);
         }
 
         [Fact]
         public void LogisticsSFOrderTrack()
         {
             AddedAll(server.Client<LogisticsSFOrderTrackClient>().Add(new LogisticsSFOrderTrackAddPostDto { LogisticsSFOrderId = 4, OPUser = "a", AddTime = Now }),
-                server.Client<LogisticsSFOrderTrackService>().Add(new LogisticsSFOrderTrackAddPostDto { LogisticsSFOrderId = 4, OPUser = "b", AddTime = Now }));
+                server.Client<LogisticsSFOrderTrackService>().Add(new LogisticsSFOrderTrackAddPostDto { LogisticsSFOrderId = 4, OPUser = "b", AddTime = Now }),
+                server.Client<LogisticsSFOrderTrackClient>().Add(new LogisticsSFOrderTrackAddPostDto { LogisticsSFOrderId = 5, OPUser = "other", AddTime = Now }));
             LogisticsSFOrderTrackClient.Add(server.Publisher(published), new LogisticsSFOrderTrackAddPostDto { LogisticsSFOrderId = 4, OPUser = "bus", AddTime = Now });
 
             Assert.Equal("JALNOREL.Log.SFOrderTrackAdd", Assert.Single(published).Topic);
-            Assert.Equal(new[] { "a", "b", "bus" }, server.Client<LogisticsSFOrderTrackClient>().GetList(new LogisticsSFOrderTrackSearchDto()).Content.Select(t => t.OPUser));
-            Assert.Equal(3, server.Client<LogisticsSFOrderTrackService>().GetList(0, 1, 10).Content.Count);
+            Assert.Equal(new[] { "a", "b", "bus" }, server.Client<LogisticsSFOrderTrackClient>().GetList(new LogisticsSFOrderTrackSearchDto { Id = 4 }).Content.Select(t => t.OPUser));
+            Assert.Equal(3, server.Client<LogisticsSFOrderTrackService>().GetList(4, 1, 10).Content.Count);
         }
 
         [Fact]
         public void LogisticsYTOrderTrack()
         {
             var client = server.Client<LogisticsYTOrderTrackClient>();
-            AddedAll(client.Add(new LogisticsYTOrderTrackAddPostDto { LogisticsYTOrderId = 6, OPUser = "a", AddTime = Now }));
+            AddedAll(client.Add(new LogisticsYTOrderTrackAddPostDto { LogisticsYTOrderId = 6, OPUser = "a", AddTime = Now }),
+                client.Add(new LogisticsYTOrderTrackAddPostDto { LogisticsYTOrderId = 7, OPUser = "other", AddTime = Now }));
             LogisticsYTOrderTrackClient.Add(server.Publisher(published), new LogisticsYTOrderTrackAddPostDto { LogisticsYTOrderId = 6, OPUser = "bus", AddTime = Now });
 
             Assert.Equal("JALNOREL.Log.YTOrderTrackAdd", Assert.Single(published).Topic);
-            Assert.Equal(new[] { "a", "bus" }, client.GetList(0, 1, 10).Content.Select(t => t.OPUser));
+            Assert.Equal(new[] { "a", "bus" }, client.GetList(6, 1, 10).Content.Select(t => t.OPUser));
         }
 
         [Fact]

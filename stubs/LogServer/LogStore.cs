@@ -83,7 +83,9 @@ namespace LogServer
                         return Found(list.FirstOrDefault(r => Same(Field(r, "Id"), query.GetValueOrDefault("id"))
                             || Same(Field(r, "GUID"), query.GetValueOrDefault("guid"))));
                     case "delete":
-                        return Result(list.RemoveAll(r => Same(Field(r, "Id"), query.GetValueOrDefault("id"))) > 0, 0);
+                        var deleted = Result(list.RemoveAll(r => Same(Field(r, "Id"), query.GetValueOrDefault("id"))) > 0, 0);
+                        deleted["Data"] = deleted["OperationStatus"];
+                        return deleted;
                     case "getidcardbyinterviewinvitelog":
                         return Found(list.FirstOrDefault(r => Same(Field(r, "Id"), Field(body, "PublicTitle"))));
                     case "getnew":
@@ -175,7 +177,9 @@ namespace LogServer
                 }
                 else if (!IsEmpty(value) && list.Any(r => Field(r, name) != null))
                 {
-                    found = found.Where(r => Matches(Field(r, name), value));
+                    // An id in a list names the parent whose records are listed: the first *Id field other than Id.
+                    var key = name.Equals("Id", IgnoreCase) ? list.SelectMany(r => r.Properties()).FirstOrDefault(p => p.Name.EndsWith("Id") && !p.Name.Equals("Id", IgnoreCase))?.Name ?? name : name;
+                    found = found.Where(r => Matches(Field(r, key), value));
                 }
             }
             if (size > 0)
