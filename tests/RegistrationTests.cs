@@ -12,12 +12,7 @@ namespace JALNOREL.Log.Client.Tests
         [Fact]
         public void AddLogClient_RegistersEveryClientWithTemplateAndKey()
         {
-            var config = new ConfigurationBuilder().AddInMemoryCollection(new Dictionary<string, string>
-            {
-                ["ProjectSetting:LogAPIURL"] = "http://127.0.0.1:5999",
-                ["ProjectSetting:APIAuthKey"] = "key-1",
-            }).Build();
-            using var provider = new ServiceCollection().AddLogClient(config).BuildServiceProvider();
+            using var provider = LogServerFixture.Register("http://127.0.0.1:5999", "key-1");
             using var scope = provider.CreateScope();
 
             var clientTypes = typeof(LogBaseRestClient).Assembly.GetTypes()
