@@ -61,6 +61,8 @@ namespace JALNOREL.Log.Client.Tests
             Added(client.Evaluate(new InterviewInviteLogEvaluateDto { Id = id, Evaluator = "boss2", EvaluateContent = "ok" }));
             Assert.True(service.Modify(new InterviewInviteLogModifyPostDto { Id = id, JobName = "pm", RealName = "Li" }).OperationStatus);
             Assert.Equal("pm", service.Get(id).JobName);
+            var missing = service.Modify(new InterviewInviteLogModifyPostDto { Id = id + 100, JobName = "pm", RealName = "Li" });
+            Assert.Equal((false, "记录不存在"), (missing.OperationStatus, missing.Msg));
         }
 
         [Fact]

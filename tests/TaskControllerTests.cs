@@ -28,6 +28,7 @@ namespace JALNOREL.Log.Client.Tests
             Added(service.Add(new PromotionTTClueReserveLogAddPostDto { ChannelType = 2, UserId = 5, ReserveDate = day, ReservePoint = 4 }));
             Added(client.UpdateRealPoint(new ClueReserveLogUpdateRealPointPostDto { Day = day, Data = new() { new() { UserId = 5, ChannelType = 1, Count = 3 } } }));
             Assert.True(service.UpdateRealPoint(new ClueReserveLogUpdateRealPointPostDto { Day = day, Data = new() { new() { UserId = 6, ChannelType = 1, Count = 7 } } }).OperationStatus);
+            Assert.False(service.UpdateRealPoint(new ClueReserveLogUpdateRealPointPostDto { Day = day, Data = new() { new() { UserId = 9, ChannelType = 1, Count = 7 } } }).OperationStatus);
 
             Assert.Equal(new[] { 3, 7 }, client.GetList(new PromotionTTClueReserveLogSearchDto { ChannelType = 1 }).Content.Select(l => l.RealPoint));
             Assert.Equal(2, service.GetList(null, null, 5, null, 1, 10).Content.Count);

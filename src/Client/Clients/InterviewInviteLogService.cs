@@ -43,11 +43,8 @@ namespace JALNOREL.Log.Client.Clients
             EntityDto result = new EntityDto();
             try
             {
-                // The server's reply is not used. Success is reported whenever the post completes
-                // without throwing, even if the reply signals failure.
-                this.HttpClient.PostForObject<EntityDto>(this.Method("Modify"), pars);
-                result.OperationStatus = true;
-                return result;
+                // The server's reply is returned as is, with its status and message.
+                return this.HttpClient.PostForObject<EntityDto>(this.Method("Modify"), pars);
             }
             catch (Exception ex)
             {

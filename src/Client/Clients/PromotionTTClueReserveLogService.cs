@@ -67,10 +67,8 @@ namespace JALNOREL.Log.Client.Clients
             PagedList<ReservePointCountDto> res = new PagedList<ReservePointCountDto>() { Content = new List<ReservePointCountDto>() };
             try
             {
-                res.Content = HttpClient.PostForObject<PagedList<ReservePointCountDto>>(Method(nameof(GetReservePointCount)), pars).Content;
-                // OperationStatus is set here only after the post returns without throwing. On
-                // failure it keeps its default.
-                res.OperationStatus = true;
+                // The server's reply is returned as is, with its status and message.
+                res = HttpClient.PostForObject<PagedList<ReservePointCountDto>>(Method(nameof(GetReservePointCount)), pars);
             }
             catch (System.Exception ex)
             {
@@ -85,15 +83,12 @@ namespace JALNOREL.Log.Client.Clients
         /// </summary>
         public EntityDto UpdateRealPoint(ClueReserveLogUpdateRealPointPostDto pars)
         {
-            // The server's reply is not returned. Success is reported solely through
-            // OperationStatus on this local object.
+            // Returned only on failure, with the exception message in MsgDetails; otherwise the
+            // server's reply is returned as is.
             EntityDto res = new EntityDto();
             try
             {
-                HttpClient.PostForObject<EntityDto>(Method(nameof(UpdateRealPoint)), pars);
-                // This line is reached only when the post did not throw, so true here means no
-                // exception, not any server-side result.
-                res.OperationStatus = true;
+                res = HttpClient.PostForObject<EntityDto>(Method(nameof(UpdateRealPoint)), pars);
             }
             catch (System.Exception ex)
             {
