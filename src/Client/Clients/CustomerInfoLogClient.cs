@@ -4,6 +4,7 @@ using JALNOREL.Log.Contract.SearchDto;
 using JALNOREL.Utility.Domain;
 using Spring.Rest.Client;
 using System;
+using JALNOREL.Log.Utility;
 
 namespace JALNOREL.Log.Client.Clients
 {
@@ -45,7 +46,7 @@ namespace JALNOREL.Log.Client.Clients
             {
                 throw new Exception("参数pars不能为空");
             }
-            capPublisher.Publish("JALNOREL.Log.CustomerInfoLogAdd", pars);
+            capPublisher.Publish(MCConst.CapQueueName_CustomerInfoLogAdd, pars);
         }
 
         /// <summary>
@@ -62,7 +63,7 @@ namespace JALNOREL.Log.Client.Clients
             {
                 throw new Exception("参数pars不能为空");
             }
-            capPublisher.Publish("JALNOREL.Log.CustomerInfoLogBatchAdd", pars);
+            capPublisher.Publish(MCConst.CapQueueName_CustomerInfoLogBatchAdd, pars);
         }
     }
 }

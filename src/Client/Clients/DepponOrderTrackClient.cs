@@ -4,6 +4,7 @@ using JALNOREL.Log.Contract.SearchDto;
 using JALNOREL.Utility.Domain;
 using Spring.Rest.Client;
 using System;
+using JALNOREL.Log.Utility;
 
 namespace JALNOREL.Log.Client.Clients
 {
@@ -39,7 +40,7 @@ namespace JALNOREL.Log.Client.Clients
             {
                 throw new Exception("参数pars不能为空");
             }
-            capPublisher.Publish<DepponOrderTrackAddPostDto>("JALNOREL.Log.DepponOrderTrackAdd", pars);
+            capPublisher.Publish(MCConst.CapQueueName_DepponOrderTrackAdd, pars);
         }
     }
 }

@@ -1,6 +1,7 @@
 using DotNetCore.CAP;
 using JALNOREL.Log.Contract.PostDto;
 using System;
+using JALNOREL.Log.Utility;
 
 namespace JALNOREL.Log.Client.Clients
 {
@@ -20,7 +21,7 @@ namespace JALNOREL.Log.Client.Clients
 
             // The topic name is the contract with the consumer; renaming it silently stops
             // delivery.
-            capPublisher.Publish("JALNOREL.Log.JDOrderTrackAdd", pars);
+            capPublisher.Publish(MCConst.CapQueueName_JDOrderTrackAdd, pars);
         }
 
         /// <summary>
@@ -32,7 +33,7 @@ namespace JALNOREL.Log.Client.Clients
 
             if (pars is null) { throw new ClientException($"参数{nameof(pars)}不能为空"); }
 
-            capPublisher.Publish("JALNOREL.Log.JDOrderTrackBatchAdd", pars);
+            capPublisher.Publish(MCConst.CapQueueName_JDOrderTrackBatchAdd, pars);
         }
     }
 }

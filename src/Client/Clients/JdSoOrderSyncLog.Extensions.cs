@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
+using JALNOREL.Log.Utility;
 
 namespace JALNOREL.Log.Client.Clients
 {
@@ -32,7 +33,7 @@ namespace JALNOREL.Log.Client.Clients
                 // by semicolons; nothing is published when any fail.
                 throw new System.Exception(string.Join(';',validationResults.Select(s=> string.Join(',',s.MemberNames)+":"+s?.ErrorMessage)));
             }
-            capPublisher.Publish("JALNOREL.Log.JdSoOrderSyncLogAdd", pars);
+            capPublisher.Publish(MCConst.CapQueueName_JdSoOrderSyncLogAdd, pars);
         }
 
         /// <summary>
@@ -50,7 +51,7 @@ namespace JALNOREL.Log.Client.Clients
             {
                 throw new System.Exception(string.Join(';',validationResults.Select(s=> string.Join(',',s.MemberNames)+":"+s?.ErrorMessage)));
             }
-            capPublisher.Publish("JALNOREL.Log.JdSoOrderSyncLogFailedRetried", pars);
+            capPublisher.Publish(MCConst.CapQueueName_JdSoOrderSyncLogFailedRetried, pars);
         }
     }
 }

@@ -1,6 +1,7 @@
 using DotNetCore.CAP;
 using JALNOREL.Log.Contract.PostDto;
 using System;
+using JALNOREL.Log.Utility;
 
 namespace JALNOREL.Log.Client.Clients
 {
@@ -18,7 +19,7 @@ namespace JALNOREL.Log.Client.Clients
 
             if (pars is null) { throw new ClientException($"参数{nameof(pars)}不能为空"); }
 
-            capPublisher.Publish("JALNOREL.Log.OrderReturnTrackAdd", pars);
+            capPublisher.Publish(MCConst.CapQueueName_OrderReturnTrackAdd, pars);
         }
     }
 }

@@ -1,6 +1,7 @@
 using DotNetCore.CAP;
 using JALNOREL.Log.Contract.PostDto;
 using System;
+using JALNOREL.Log.Utility;
 
 namespace JALNOREL.Log.Client.Clients
 {
@@ -16,7 +17,7 @@ namespace JALNOREL.Log.Client.Clients
 
             // This topic name does not follow the ...Add pattern of the others; the consumer
             // subscribes to it exactly as written.
-            capPublisher.Publish("JALNOREL.Log.OperateLog", pars);
+            capPublisher.Publish(MCConst.CapQueueName_OperateLog, pars);
         }
 
         /// <summary>
@@ -28,7 +29,7 @@ namespace JALNOREL.Log.Client.Clients
 
             if (pars is null) { throw new ClientException($"参数{nameof(pars)}不能为空"); }
 
-            capPublisher.Publish("JALNOREL.Log.OperateLogBatchAdd", pars);
+            capPublisher.Publish(MCConst.CapQueueName_OperateLogBatchAdd, pars);
         }
     }
 }

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
+using JALNOREL.Log.Utility;
 
 namespace JALNOREL.Log.Client.Clients
 {
@@ -29,7 +30,7 @@ namespace JALNOREL.Log.Client.Clients
                 // published if any check fails.
                 throw new System.Exception(string.Join(';',validationResults.Select(s=> string.Join(',',s.MemberNames)+":"+s?.ErrorMessage)));
             }
-            capPublisher.Publish("JALNOREL.Log.PortalErrorLogAdd", pars);
+            capPublisher.Publish(MCConst.CapQueueName_PortalErrorLogAdd, pars);
         }
     }
 }

@@ -8,6 +8,7 @@ using Microsoft.Extensions.DependencyInjection;
 using System;
 using Spring.Http.Converters.Json;
 using Spring.Http.Converters;
+using JALNOREL.Log.Utility;
 
 namespace JALNOREL.Log.Client.Clients
 {
@@ -74,7 +75,7 @@ namespace JALNOREL.Log.Client.Clients
 
             // The topic ends in "Add" while the batch form below ends in "BatchAdd"; each topic
             // carries its own DTO type.
-            capPublisher.Publish("JALNOREL.Log.ProductBatchInventoryLogAdd", pars);
+            capPublisher.Publish(MCConst.CapQueueName_ProductBatchInventoryLogAdd, pars);
         }
 
         /// <summary>
@@ -92,7 +93,7 @@ namespace JALNOREL.Log.Client.Clients
             }
 
             // A subscriber on this topic must expect the batch DTO, not the single-entry one.
-            capPublisher.Publish("JALNOREL.Log.ProductBatchInventoryLogBatchAdd", pars);
+            capPublisher.Publish(MCConst.CapQueueName_ProductBatchInventoryLogBatchAdd, pars);
         }
         #endregion
     }

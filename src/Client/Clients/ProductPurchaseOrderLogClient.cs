@@ -7,6 +7,7 @@ using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using System;
+using JALNOREL.Log.Utility;
 
 namespace JALNOREL.Log.Client.Clients
 {
@@ -71,7 +72,7 @@ namespace JALNOREL.Log.Client.Clients
 
             // The topic string is the contract with the subscriber; renaming it here without
             // changing the service silently drops messages.
-            capPublisher.Publish("JALNOREL.Log.ProductPurchaseOrderLogAdd", pars);
+            capPublisher.Publish(MCConst.CapQueueName_ProductPurchaseOrderLogAdd, pars);
         }
         #endregion
     }

@@ -7,6 +7,7 @@ using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using System;
+using JALNOREL.Log.Utility;
 
 namespace JALNOREL.Log.Client.Clients
 {
@@ -63,7 +64,7 @@ namespace JALNOREL.Log.Client.Clients
 
             // The topic must stay the same as the subscriber's name; entry and out logs use
             // separate topics.
-            capPublisher.Publish("JALNOREL.Log.ProductWarehouseEntryTrackLogAdd", pars);
+            capPublisher.Publish(MCConst.CapQueueName_ProductWarehouseEntryTrackLogAdd, pars);
         }
 
         /// <summary>
@@ -81,7 +82,7 @@ namespace JALNOREL.Log.Client.Clients
             }
 
             // The batch DTO is published as one message under its own topic.
-            capPublisher.Publish("JALNOREL.Log.ProductWarehouseEntryTrackLogBatchAdd", pars);
+            capPublisher.Publish(MCConst.CapQueueName_ProductWarehouseEntryTrackLogBatchAdd, pars);
         }
         #endregion
     }

@@ -7,6 +7,7 @@ using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using System;
+using JALNOREL.Log.Utility;
 
 namespace JALNOREL.Log.Client.Clients
 {
@@ -62,7 +63,7 @@ namespace JALNOREL.Log.Client.Clients
 
             // Out-track entries use a topic distinct from entry-track, so the two logs stay
             // separate.
-            capPublisher.Publish("JALNOREL.Log.ProductWarehouseOutTrackLogAdd", pars);
+            capPublisher.Publish(MCConst.CapQueueName_ProductWarehouseOutTrackLogAdd, pars);
         }
 
         /// <summary>
@@ -80,7 +81,7 @@ namespace JALNOREL.Log.Client.Clients
             }
 
             // One message carries the whole batch.
-            capPublisher.Publish("JALNOREL.Log.ProductWarehouseOutTrackLogBatchAdd", pars);
+            capPublisher.Publish(MCConst.CapQueueName_ProductWarehouseOutTrackLogBatchAdd, pars);
         }
         #endregion
     }

@@ -6,6 +6,7 @@ using JALNOREL.Utility.Domain;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using System;
+using JALNOREL.Log.Utility;
 
 namespace JALNOREL.Log.Client.Clients
 {
@@ -69,7 +70,7 @@ namespace JALNOREL.Log.Client.Clients
 
             // The topic is "JALNOREL.Log.PromotionTTClueConversionLog", without the Add suffix the
             // other clients use.
-            capPublisher.Publish("JALNOREL.Log.PromotionTTClueConversionLog", pars);
+            capPublisher.Publish(MCConst.CapQueueName_PromotionTTClueConversionLog, pars);
         }
 
         /// <summary>
@@ -87,7 +88,7 @@ namespace JALNOREL.Log.Client.Clients
             }
 
             // The batch topic ends in "Batch", not "BatchAdd", and must match the subscriber.
-            capPublisher.Publish("JALNOREL.Log.PromotionTTClueConversionLogBatch", pars);
+            capPublisher.Publish(MCConst.CapQueueName_PromotionTTClueConversionLogBatch, pars);
         }
         #endregion
     }

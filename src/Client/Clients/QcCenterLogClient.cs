@@ -4,6 +4,7 @@ using JALNOREL.Log.Contract.PostDto;
 using JALNOREL.Log.Contract.SearchDto;
 using JALNOREL.Utility.Domain;
 using System;
+using JALNOREL.Log.Utility;
 
 namespace JALNOREL.Log.Client.Clients
 {
@@ -85,7 +86,7 @@ namespace JALNOREL.Log.Client.Clients
                 throw new Exception("参数pars不能为空");
             }
 
-            capPublisher.Publish("JALNOREL.Log.QcCenterLogAdd", pars);
+            capPublisher.Publish(MCConst.CapQueueName_QcCenterLogAdd, pars);
         }
 
         /// <summary>
@@ -104,7 +105,7 @@ namespace JALNOREL.Log.Client.Clients
 
             // The batch topic carries QcCenterLogBatchAddPostDto; the subscriber must deserialize
             // that type.
-            capPublisher.Publish("JALNOREL.Log.QcCenterLogBatchAdd", pars);
+            capPublisher.Publish(MCConst.CapQueueName_QcCenterLogBatchAdd, pars);
         }
         #endregion
     }
