@@ -53,8 +53,7 @@ namespace JALNOREL.Log.Client.Clients
             {
                 // On success the server's EntityDto is returned unchanged. The local result is
                 // only used for the failure path.
-                var entinty =this.HttpClient.PostForObject<EntityDto>(this.Method("Add"),pars);
-                return entinty;
+                return this.HttpClient.PostForObject<EntityDto>(this.Method("Add"),pars);
             }
             catch (Exception ex)
             {

@@ -41,8 +41,7 @@ namespace JALNOREL.Log.Client.Clients
             {
                 // The server's reply is returned as is. Any exception becomes a retry message with
                 // the exception text in MsgDetails.
-                var entinty = this.HttpClient.PostForObject<EntityDto>(this.Method("Add"), pars);
-                return entinty;
+                return this.HttpClient.PostForObject<EntityDto>(this.Method("Add"), pars);
             }
             catch (Exception ex)
             {
@@ -61,8 +60,7 @@ namespace JALNOREL.Log.Client.Clients
             {
                 // The whole batch is sent in one request, so a failure reports the entire batch as
                 // failed. The message text is the same as for a single add.
-                var entinty = this.HttpClient.PostForObject<EntityDto>(this.Method("AddBatch"), pars);
-                return entinty;
+                return this.HttpClient.PostForObject<EntityDto>(this.Method("AddBatch"), pars);
             }
             catch (Exception ex)
             {

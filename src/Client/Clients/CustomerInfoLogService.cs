@@ -23,8 +23,7 @@ namespace JALNOREL.Log.Client.Clients
             {
                 // The server's reply is returned as is. On any exception a retry message is
                 // returned with details.
-                var entinty = this.HttpClient.PostForObject<EntityDto>(this.Method("Add"), pars);
-                return entinty;
+                return this.HttpClient.PostForObject<EntityDto>(this.Method("Add"), pars);
             }
             catch (Exception ex)
             {

@@ -25,8 +25,7 @@ namespace JALNOREL.Log.Client.Clients
             {
                 // The server's reply is returned as is. Any exception yields a retry message with
                 // details.
-                var entinty = this.HttpClient.PostForObject<EntityDto>(this.Method("Add"), pars);
-                return entinty;
+                return this.HttpClient.PostForObject<EntityDto>(this.Method("Add"), pars);
             }
             catch (Exception ex)
             {

@@ -23,8 +23,7 @@ namespace JALNOREL.Log.Client.Clients
             {
                 // The server's reply is returned as is. Any exception yields a retry message with
                 // details.
-                var entinty = this.HttpClient.PostForObject<EntityDto>(this.Method("Add"), pars);
-                return entinty;
+                return this.HttpClient.PostForObject<EntityDto>(this.Method("Add"), pars);
             }
             catch (Exception ex)
             {
@@ -45,11 +44,11 @@ namespace JALNOREL.Log.Client.Clients
             {
                 // The whole list is sent in one request. The action name is "Addbatch" with a
                 // lowercase b and must match the server route.
-                var entinty = this.HttpClient.PostForObject<EntityDto>(this.Method("Addbatch"), parsS);
+                var entity = this.HttpClient.PostForObject<EntityDto>(this.Method("Addbatch"), parsS);
                 // This flag is set on the local object, but on success the server's reply is what
                 // gets returned.
                 result.OperationStatus = true;
-                return entinty;
+                return entity;
             }
             catch (Exception ex)
             {

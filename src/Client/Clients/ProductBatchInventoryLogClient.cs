@@ -31,8 +31,7 @@ namespace JALNOREL.Log.Client.Clients
         {
             // Posts the DTO as the request body to the Add action of this controller; the
             // service's EntityDto reply is returned as is, with no check here.
-            EntityDto result = HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
-            return result;
+            return HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
         }
 
         /// <summary>
@@ -42,8 +41,7 @@ namespace JALNOREL.Log.Client.Clients
         {
             // BatchAdd sends the whole batch DTO in one request, so the service gets the entries
             // together rather than one call per entry.
-            EntityDto result = HttpClient.PostForObject<EntityDto>(base.Method("BatchAdd"), pars);
-            return result;
+            return HttpClient.PostForObject<EntityDto>(base.Method("BatchAdd"), pars);
         }
 
         /// <summary>
@@ -51,8 +49,7 @@ namespace JALNOREL.Log.Client.Clients
         /// </summary>
         public PagedList<ProductBatchInventoryLogDto> GetList(ProductBatchInventoryLogSearchDto pars)
         {
-            var result = HttpClient.PostForObject<PagedList<ProductBatchInventoryLogDto>>(base.Method("GetList"), pars);
-            return result;
+            return HttpClient.PostForObject<PagedList<ProductBatchInventoryLogDto>>(base.Method("GetList"), pars);
         }
 
         #region CAP发布订阅新增日志方法

@@ -30,8 +30,7 @@ namespace JALNOREL.Log.Client.Clients
         {
             // [FromBody] has no effect on a plain client method; the DTO is simply serialized as
             // the POST body.
-            EntityDto result = HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
-            return result;
+            return HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
         }
 
         /// <summary>
@@ -39,8 +38,7 @@ namespace JALNOREL.Log.Client.Clients
         /// </summary>
         public PagedList<ProductPurchaseOrderLogDto> GetList(ProductPurchaseOrderLogSearchDto pars)
         {
-            var result = HttpClient.PostForObject<PagedList<ProductPurchaseOrderLogDto>>(base.Method("GetList"), pars);
-            return result;
+            return HttpClient.PostForObject<PagedList<ProductPurchaseOrderLogDto>>(base.Method("GetList"), pars);
         }
 
         /// <summary>
@@ -50,8 +48,7 @@ namespace JALNOREL.Log.Client.Clients
         {
             // Per the summary, this lists only batch-level entries, where batch operations are
             // keyed by an auto-increment id and single operations by openid plus time.
-            var result = HttpClient.PostForObject<PagedList<ProductPurchaseOrderLogDto>>(base.Method("GetListByLevel"), searchDto);
-            return result;
+            return HttpClient.PostForObject<PagedList<ProductPurchaseOrderLogDto>>(base.Method("GetListByLevel"), searchDto);
         }
 
         #region CAP发布订阅新增日志方法

@@ -25,8 +25,7 @@ namespace JALNOREL.Log.Client.Clients
         public EntityDto Add(ProductSerialCodeLogAddPostDto pars)
         {
             // Sends the serial-code log entry over REST and waits for the service's reply.
-            EntityDto result = HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
-            return result;
+            return HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
         }
 
         /// <summary>
@@ -36,8 +35,7 @@ namespace JALNOREL.Log.Client.Clients
         {
             // The search DTO goes in a POST body rather than a query string, and the result comes
             // back as a single page.
-            var result = HttpClient.PostForObject<PagedList<ProductSerialCodeLogDto>>(base.Method("GetList"), pars);
-            return result;
+            return HttpClient.PostForObject<PagedList<ProductSerialCodeLogDto>>(base.Method("GetList"), pars);
         }
     }
 }

@@ -26,8 +26,7 @@ namespace JALNOREL.Log.Client.Clients
         {
             // Records one serial-code query; only REST is offered, with no bus publish for this
             // log.
-            EntityDto result = HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
-            return result;
+            return HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
         }
 
         /// <summary>
@@ -36,8 +35,7 @@ namespace JALNOREL.Log.Client.Clients
         public PagedList<ProductSerialCodeQueryLogDto> GetList(ProductSerialCodeQueryLogSearchDto pars)
         {
             // The search goes in a POST body, and the paging rules are set by the service.
-            var result = HttpClient.PostForObject<PagedList<ProductSerialCodeQueryLogDto>>(base.Method("GetList"), pars);
-            return result;
+            return HttpClient.PostForObject<PagedList<ProductSerialCodeQueryLogDto>>(base.Method("GetList"), pars);
         }
     }
 }

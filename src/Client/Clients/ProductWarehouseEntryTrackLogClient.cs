@@ -29,8 +29,7 @@ namespace JALNOREL.Log.Client.Clients
         public EntityDto Add([FromBody] ProductWarehouseEntryTrackLogPostDto pars)
         {
             // [FromBody] is only a marker here; the call sends pars as JSON to the Add action.
-            EntityDto result = HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
-            return result;
+            return HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
         }
 
         /// <summary>
@@ -40,8 +39,7 @@ namespace JALNOREL.Log.Client.Clients
         {
             // This controller names its search action GetObjectListBySearch, not GetList like most
             // others.
-            var result = HttpClient.PostForObject<PagedList<ProductWarehouseEntryTrackLogDto>>(base.Method("GetObjectListBySearch"), pars);
-            return result;
+            return HttpClient.PostForObject<PagedList<ProductWarehouseEntryTrackLogDto>>(base.Method("GetObjectListBySearch"), pars);
         }
 
         #region CAP发布订阅新增日志方法

@@ -29,8 +29,7 @@ namespace JALNOREL.Log.Client.Clients
         public EntityDto Add([FromBody] ProductWarehouseOutTrackLogPostDto pars)
         {
             // The DTO is posted as the body; [FromBody] is not used on the client side.
-            EntityDto result = HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
-            return result;
+            return HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
         }
 
         /// <summary>
@@ -39,8 +38,7 @@ namespace JALNOREL.Log.Client.Clients
         public PagedList<ProductWarehouseOutTrackLogDto> GetObjectListBySearch(ProductWarehouseOutTrackLogSearchDto pars)
         {
             // As with entry tracking, the search action is GetObjectListBySearch.
-            var result = HttpClient.PostForObject<PagedList<ProductWarehouseOutTrackLogDto>>(base.Method("GetObjectListBySearch"), pars);
-            return result;
+            return HttpClient.PostForObject<PagedList<ProductWarehouseOutTrackLogDto>>(base.Method("GetObjectListBySearch"), pars);
         }
 
         #region CAP发布订阅新增日志方法

@@ -25,8 +25,7 @@ namespace JALNOREL.Log.Client.Clients
         public EntityDto Add(ProjectLogAddPostDto pars)
         {
             // A REST-only client; project logs cannot be published to the bus from here.
-            EntityDto result = HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
-            return result;
+            return HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
         }
 
         /// <summary>
@@ -35,8 +34,7 @@ namespace JALNOREL.Log.Client.Clients
         public PagedList<ProjectLogDto> GetList(ProjectLogSearchDto pars)
         {
             // The filters go in the POST body, and one page is returned.
-            var result = HttpClient.PostForObject<PagedList<ProjectLogDto>>(base.Method("GetList"), pars);
-            return result;
+            return HttpClient.PostForObject<PagedList<ProjectLogDto>>(base.Method("GetList"), pars);
         }
     }
 }

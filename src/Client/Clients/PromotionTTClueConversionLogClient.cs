@@ -28,8 +28,7 @@ namespace JALNOREL.Log.Client.Clients
         public EntityDto Add(PromotionTTClueConversionLogPostDto pars)
         {
             // A synchronous REST add; the static overload below publishes instead.
-            EntityDto result = HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
-            return result;
+            return HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
         }
 
         /// <summary>
@@ -39,8 +38,7 @@ namespace JALNOREL.Log.Client.Clients
         {
             // The batch is sent in one request using the same batch DTO type the bus method
             // publishes.
-            EntityDto result = HttpClient.PostForObject<EntityDto>(base.Method("BatchAdd"), pars);
-            return result;
+            return HttpClient.PostForObject<EntityDto>(base.Method("BatchAdd"), pars);
         }
 
         /// <summary>
@@ -48,8 +46,7 @@ namespace JALNOREL.Log.Client.Clients
         /// </summary>
         public PagedList<PromotionTTClueConversionLogDto> GetList(PromotionTTClueConversionLogSearchDto pars)
         {
-            var result = HttpClient.PostForObject<PagedList<PromotionTTClueConversionLogDto>>(base.Method("GetList"), pars);
-            return result;
+            return HttpClient.PostForObject<PagedList<PromotionTTClueConversionLogDto>>(base.Method("GetList"), pars);
         }
 
         #region CAP发布订阅新增日志方法

@@ -25,8 +25,7 @@ namespace JALNOREL.Log.Client.Clients
         public EntityDto Add(PromotionTTClueLogAddPostDto pars)
         {
             // Adds one clue log entry through REST.
-            EntityDto result = HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
-            return result;
+            return HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
         }
 
         /// <summary>
@@ -36,8 +35,7 @@ namespace JALNOREL.Log.Client.Clients
         {
             // The batch goes in one request, and the single EntityDto reply covers the whole
             // batch.
-            EntityDto result = HttpClient.PostForObject<EntityDto>(base.Method("BatchAdd"), pars);
-            return result;
+            return HttpClient.PostForObject<EntityDto>(base.Method("BatchAdd"), pars);
         }
 
         /// <summary>
@@ -46,8 +44,7 @@ namespace JALNOREL.Log.Client.Clients
         public PagedList<PromotionTTClueLogDto> GetList(PromotionTTClueLogSearchDto pars)
         {
             // The filters go in the POST body, and one page is returned.
-            var result = HttpClient.PostForObject<PagedList<PromotionTTClueLogDto>>(base.Method("GetList"), pars);
-            return result;
+            return HttpClient.PostForObject<PagedList<PromotionTTClueLogDto>>(base.Method("GetList"), pars);
         }
     }
 }

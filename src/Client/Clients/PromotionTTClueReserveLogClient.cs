@@ -24,8 +24,7 @@ namespace JALNOREL.Log.Client.Clients
         /// </summary>
         public EntityDto Add(PromotionTTClueReserveLogAddPostDto pars)
         {
-            EntityDto result = HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
-            return result;
+            return HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
         }
 
         /// <summary>
@@ -33,8 +32,7 @@ namespace JALNOREL.Log.Client.Clients
         /// </summary>
         public PagedList<PromotionTTClueReserveLogDto> GetList(PromotionTTClueReserveLogSearchDto pars)
         {
-            var result = HttpClient.PostForObject<PagedList<PromotionTTClueReserveLogDto>>(base.Method("GetList"), pars);
-            return result;
+            return HttpClient.PostForObject<PagedList<PromotionTTClueReserveLogDto>>(base.Method("GetList"), pars);
         }
 
 
@@ -44,8 +42,7 @@ namespace JALNOREL.Log.Client.Clients
         public PagedList<ReservePointCountDto> GetReservePointCount(GetReservePointCountPostDto pars)
         {
             // The statistics come back in the PagedList shape even though they are aggregates.
-            var result = HttpClient.PostForObject<PagedList<ReservePointCountDto>>(base.Method("GetReservePointCount"), pars);
-            return result;
+            return HttpClient.PostForObject<PagedList<ReservePointCountDto>>(base.Method("GetReservePointCount"), pars);
         }
 
 
@@ -56,8 +53,7 @@ namespace JALNOREL.Log.Client.Clients
         {
             // Changes the score on existing reserve logs; this client's other methods only add or
             // read.
-            EntityDto result = HttpClient.PostForObject<EntityDto>(base.Method("UpdateRealPoint"), pars);
-            return result;
+            return HttpClient.PostForObject<EntityDto>(base.Method("UpdateRealPoint"), pars);
         }
     }
 }

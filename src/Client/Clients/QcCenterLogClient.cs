@@ -27,8 +27,7 @@ namespace JALNOREL.Log.Client.Clients
         {
             // The id fills the {id} placeholder in the URI template, so the request goes out as
             // Get?id=<value>.
-            var result = HttpClient.GetForObject<ResultTDto<QcCenterLogDto>>(Method("Get?id={id}"), id);
-            return result;
+            return HttpClient.GetForObject<ResultTDto<QcCenterLogDto>>(Method("Get?id={id}"), id);
         }
 
         /// <summary>
@@ -36,8 +35,7 @@ namespace JALNOREL.Log.Client.Clients
         /// </summary>
         public EntityDto Add(QcCenterLogAddPostDto pars)
         {
-            EntityDto result = HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
-            return result;
+            return HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
         }
 
         /// <summary>
@@ -46,8 +44,7 @@ namespace JALNOREL.Log.Client.Clients
         public EntityDto BatchAdd(QcCenterLogBatchAddPostDto pars)
         {
             // The whole batch is sent in one POST.
-            EntityDto result = HttpClient.PostForObject<EntityDto>(base.Method("BatchAdd"), pars);
-            return result;
+            return HttpClient.PostForObject<EntityDto>(base.Method("BatchAdd"), pars);
         }
 
         /// <summary>
@@ -55,8 +52,7 @@ namespace JALNOREL.Log.Client.Clients
         /// </summary>
         public PagedList<QcCenterLogDto> GetList(QcCenterLogSearchDto pars)
         {
-            var result = HttpClient.PostForObject<PagedList<QcCenterLogDto>>(base.Method("GetList"), pars);
-            return result;
+            return HttpClient.PostForObject<PagedList<QcCenterLogDto>>(base.Method("GetList"), pars);
         }
 
         /// <summary>
@@ -66,8 +62,7 @@ namespace JALNOREL.Log.Client.Clients
         {
             // A POST that starts the service's application process for a service-centre log,
             // beyond plain logging.
-            var result = HttpClient.PostForObject<EntityDto>(base.Method("QcCenterLogProcess"), pars);
-            return result;
+            return HttpClient.PostForObject<EntityDto>(base.Method("QcCenterLogProcess"), pars);
         }
 
         #region CAP发布订阅新增日志方法

@@ -26,8 +26,7 @@ namespace JALNOREL.Log.Client.Clients
         /// </summary>
         public EntityDto Add(SMSLogAddPostDto pars)
         {
-            EntityDto result = HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
-            return result;
+            return HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
         }
 
         /// <summary>
@@ -35,8 +34,7 @@ namespace JALNOREL.Log.Client.Clients
         /// </summary>
         public PagedList<SMSLogDto> GetList(SMSLogSearchDto pars)
         {
-            var result = HttpClient.PostForObject<PagedList<SMSLogDto>>(base.Method("GetList"), pars);
-            return result;
+            return HttpClient.PostForObject<PagedList<SMSLogDto>>(base.Method("GetList"), pars);
         }
 
         /// <summary>
@@ -46,8 +44,7 @@ namespace JALNOREL.Log.Client.Clients
         {
             // The whole sequence is sent as one JSON array, so a single call can update many
             // statuses.
-            EntityDto result = HttpClient.PostForObject<EntityDto>(base.Method("UpdateStatus"), pars);
-            return result;
+            return HttpClient.PostForObject<EntityDto>(base.Method("UpdateStatus"), pars);
         }
     }
 }

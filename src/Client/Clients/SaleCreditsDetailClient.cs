@@ -25,8 +25,7 @@ namespace JALNOREL.Log.Client.Clients
         public EntityDto Add(SaleCreditsDetailAddPostDto pars)
         {
             // Adds one credits detail record through REST.
-            EntityDto result = HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
-            return result;
+            return HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
         }
 
         /// <summary>
@@ -35,8 +34,7 @@ namespace JALNOREL.Log.Client.Clients
         public PagedList<SaleCreditsDetailDto> GetList(SaleCreditsDetailSearchDto pars)
         {
             // The search goes in the POST body, and one page comes back.
-            var result = HttpClient.PostForObject<PagedList<SaleCreditsDetailDto>>(base.Method("GetList"), pars);
-            return result;
+            return HttpClient.PostForObject<PagedList<SaleCreditsDetailDto>>(base.Method("GetList"), pars);
         }
     }
 }

@@ -25,8 +25,7 @@ namespace JALNOREL.Log.Client.Clients
         public EntityDto Add(SaleTurnoverPlanLogAddPostDto pars)
         {
             // Adds a turnover-plan log entry through REST.
-            EntityDto result = HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
-            return result;
+            return HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
         }
 
         /// <summary>
@@ -35,8 +34,7 @@ namespace JALNOREL.Log.Client.Clients
         public PagedList<SaleTurnoverPlanLogDto> GetList(SaleTurnoverPlanLogSearchDto pars)
         {
             // The filters go in the POST body, and one page is returned.
-            var result = HttpClient.PostForObject<PagedList<SaleTurnoverPlanLogDto>>(base.Method("GetList"), pars);
-            return result;
+            return HttpClient.PostForObject<PagedList<SaleTurnoverPlanLogDto>>(base.Method("GetList"), pars);
         }
     }
 }

@@ -24,8 +24,7 @@ namespace JALNOREL.Log.Client.Clients
         /// </summary>
         public EntityDto Add(ScheduledTaskAddPostDto pars)
         {
-            EntityDto result = HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
-            return result;
+            return HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
         }
 
         /// <summary>
@@ -35,8 +34,7 @@ namespace JALNOREL.Log.Client.Clients
         {
             // Run, Cancel and Reset all post to separate actions on the same controller, so the
             // action name picks the operation.
-            EntityDto result = HttpClient.PostForObject<EntityDto>(base.Method("Run"), pars);
-            return result;
+            return HttpClient.PostForObject<EntityDto>(base.Method("Run"), pars);
         }
 
         /// <summary>
@@ -46,8 +44,7 @@ namespace JALNOREL.Log.Client.Clients
         {
             // Calls GetV2 although the method is named Get; the guid fills the template
             // placeholder.
-            var result = HttpClient.GetForObject<ResultTDto<ScheduledTaskDto>>(Method("GetV2?guid={guid}"), guid);
-            return result;
+            return HttpClient.GetForObject<ResultTDto<ScheduledTaskDto>>(Method("GetV2?guid={guid}"), guid);
         }
 
         /// <summary>
@@ -57,8 +54,7 @@ namespace JALNOREL.Log.Client.Clients
         {
             // Cancel and Reset share the ScheduledTaskOPPostDto type and differ only in the action
             // name.
-            EntityDto result = HttpClient.PostForObject<EntityDto>(base.Method("Cancel"), pars);
-            return result;
+            return HttpClient.PostForObject<EntityDto>(base.Method("Cancel"), pars);
         }
 
         /// <summary>
@@ -66,8 +62,7 @@ namespace JALNOREL.Log.Client.Clients
         /// </summary>
         public EntityDto Reset(ScheduledTaskOPPostDto pars)
         {
-            EntityDto result = HttpClient.PostForObject<EntityDto>(base.Method("Reset"), pars);
-            return result;
+            return HttpClient.PostForObject<EntityDto>(base.Method("Reset"), pars);
         }
 
         /// <summary>
@@ -75,8 +70,7 @@ namespace JALNOREL.Log.Client.Clients
         /// </summary>
         public PagedList<ScheduledTaskDto> GetList(ScheduledTaskSearchDto pars)
         {
-            var result = HttpClient.PostForObject<PagedList<ScheduledTaskDto>>(base.Method("GetList"), pars);
-            return result;
+            return HttpClient.PostForObject<PagedList<ScheduledTaskDto>>(base.Method("GetList"), pars);
         }
     }
 }

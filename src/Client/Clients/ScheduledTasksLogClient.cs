@@ -24,8 +24,7 @@ namespace JALNOREL.Log.Client.Clients
         public PagedList<ScheduledTasksLogDto> GetList(ScheduledTasksLogSearchDto pars)
         {
             // Read-only client; this controller exposes no add method here.
-            var result = HttpClient.PostForObject<PagedList<ScheduledTasksLogDto>>(base.Method("GetList"), pars);
-            return result;
+            return HttpClient.PostForObject<PagedList<ScheduledTasksLogDto>>(base.Method("GetList"), pars);
         }
     }
 }

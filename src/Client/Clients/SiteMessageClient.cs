@@ -24,8 +24,7 @@ namespace JALNOREL.Log.Client.Clients
         /// </summary>
         public EntityDto Add(SiteMessageAddPostDto pars)
         {
-            EntityDto result = HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
-            return result;
+            return HttpClient.PostForObject<EntityDto>(base.Method("Add"), pars);
         }
 
         /// <summary>
@@ -33,8 +32,7 @@ namespace JALNOREL.Log.Client.Clients
         /// </summary>
         public PagedList<SiteMessageDto> GetList(SiteMessageSearchDto pars)
         {
-            var result = HttpClient.PostForObject<PagedList<SiteMessageDto>>(base.Method("GetList"), pars);
-            return result;
+            return HttpClient.PostForObject<PagedList<SiteMessageDto>>(base.Method("GetList"), pars);
         }
 
         /// <summary>
@@ -44,8 +42,7 @@ namespace JALNOREL.Log.Client.Clients
         {
             // The template values are filled in order, id first and then userId, so swapping the
             // arguments changes the query.
-            var result = HttpClient.GetForObject<ResultTDto<SiteMessageDto>>(Method("GetV2?id={id}&userId={userId}"), id, userId);
-            return result;
+            return HttpClient.GetForObject<ResultTDto<SiteMessageDto>>(Method("GetV2?id={id}&userId={userId}"), id, userId);
         }
 
         /// <summary>
@@ -54,8 +51,7 @@ namespace JALNOREL.Log.Client.Clients
         public EntityDto BatchSetRead(int userId)
         {
             // A GET call that changes state, marking every message for the user as read.
-            var result = HttpClient.GetForObject<EntityDto>(Method("BatchSetRead?userId={userId}"), userId);
-            return result;
+            return HttpClient.GetForObject<EntityDto>(Method("BatchSetRead?userId={userId}"), userId);
         }
 
         /// <summary>
@@ -64,8 +60,7 @@ namespace JALNOREL.Log.Client.Clients
         public EntityDto GetUnReadCount(int userId)
         {
             // The count comes back inside an EntityDto, not as a bare number.
-            var result = HttpClient.GetForObject<EntityDto>(Method("GetUnReadCount?userId={userId}"), userId);
-            return result;
+            return HttpClient.GetForObject<EntityDto>(Method("GetUnReadCount?userId={userId}"), userId);
         }
 
         /// <summary>
@@ -74,8 +69,7 @@ namespace JALNOREL.Log.Client.Clients
         public ResultTDto<SiteMessageDto> GetNew(SiteMessageGetNewPostDto pars)
         {
             // Posts to GetNewV2; the method name does not show the versioned action.
-            var result = HttpClient.PostForObject<ResultTDto<SiteMessageDto>>(base.Method("GetNewV2"), pars);
-            return result;
+            return HttpClient.PostForObject<ResultTDto<SiteMessageDto>>(base.Method("GetNewV2"), pars);
         }
     }
 }
