@@ -53,7 +53,7 @@ namespace JALNOREL.Log.Client.Tests
         public ICapPublisher Publisher(List<(string Topic, object Payload)> published)
         {
             var publisher = DispatchProxy.Create<ICapPublisher, RecordingPublisher>();
-            var recorder = (RecordingPublisher)(object)publisher;
+            var recorder = (RecordingPublisher)publisher;
             recorder.Published = published;
             recorder.Url = Url;
             return publisher;

@@ -56,7 +56,7 @@ namespace JALNOREL.Log.Client
                 {
                     // Registered as scoped, so each scope builds its own instance and its own
                     // RestTemplate.
-                    services.AddScoped(client, provier =>
+                    services.AddScoped(client, provider =>
                     {
                         // Needs a public parameterless constructor, otherwise resolving the client
                         // throws.
