@@ -10,7 +10,7 @@ using Xunit;
 namespace JALNOREL.Log.Client.Tests
 {
     /// <summary>
-    /// The rules the jobs rest on: how a path is built, the timeout, the signed header, what each
+    /// The rules the clients rest on: how a path is built, the timeout, the signed header, what each
     /// flavour of client does when the call fails, and the checks before a CAP publish.
     /// </summary>
     [Collection("LogServer")]
